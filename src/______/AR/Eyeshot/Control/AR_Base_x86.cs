@@ -36,4 +36,7 @@ namespace devDept.Eyeshot {
 
 	}
 
+	internal interface ac {
+	}
+
 }
