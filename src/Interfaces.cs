@@ -5,9 +5,9 @@ internal interface IComponentSource {
 	IValueHolder GetSource();
 }
 
-internal interface ITypedSource<T0> : IComponentSource {
+internal interface ITypedSource<T> : IComponentSource {
 
-	ITypedValueHolder<T0> GetSource();
+	ITypedValueHolder<T> GetSource();
 }
 
 internal interface IValueHolder {
@@ -17,15 +17,15 @@ internal interface IValueHolder {
 	void Reset();
 }
 
-internal interface ITypedValueHolder<T0> : IValueHolder, ac {
+internal interface ITypedValueHolder<T> : IValueHolder, ac {
 
 	[System.Runtime.CompilerServices.SpecialName]
-	T0 GetValue();
+	T GetValue();
 }
 
 internal interface ILabelable {
 
-	void SetLabel(string p0);
+	void SetLabel(string label);
 }
 
 namespace devDept.Eyeshot {
